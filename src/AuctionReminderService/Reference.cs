@@ -43,4 +43,29 @@ namespace VelvaBex.AuctionReminderService {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IAuctionReminderServiceWeb/AddSelectedReminders", ReplyAction="http://tempuri.org/IAuctionReminderServiceWeb/AddSelectedRemindersResponse")]
         StandardResponse AddSelectedReminders(string a, string b, int c, string[] itemIds);
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetDataResponse")]
+    public partial class GetDataResponse : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="StandardResponse")]
+    public partial class StandardResponse : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetImportedWatchlistsResponse")]
+    public partial class GetImportedWatchlistsResponse : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetWatchlistResponse")]
+    public partial class GetWatchlistResponse : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUserConsentFormResponse")]
+    public partial class GetUserConsentFormResponse : object {
+    }
 }
