@@ -11,8 +11,8 @@ namespace VelvaBex
         public delegate void UpdatePreferencesOnMainDelegate(Preferences newPreferences);
         public UpdatePreferencesOnMainDelegate UpdatePreferencesOnMain;
         /// <summary>
-        /// Single instance reused for every showing. OK passes this same object to the main form,
-        /// so the main form and this dialog share it afterwards.
+        /// Reused for every showing until OK passes it to the main form; a new one then takes its
+        /// place, so edits that are later cancelled never reach the main form's object.
         /// </summary>
         Preferences currentPreferences=new Preferences();
 
@@ -268,6 +268,7 @@ namespace VelvaBex
             // UpdatePreferencesOnMain must be assigned before OK is clicked, or this call throws
             // NullReferenceException.
             UpdatePreferencesOnMain(currentPreferences);
+            currentPreferences = new Preferences();
             
             // Hide rather than Close keeps the form undisposed so it can be shown again. Cancel
             // also only hides, so unsaved edits remain in currentPreferences until the next
