@@ -22,8 +22,8 @@ namespace VelvaBex
             Icon = Properties.Resources.Icon;
             formPreferences.UpdatePreferencesOnMain = UpdatePreferences;
 
-            ShowTemplateNames();
             ShowReminder(templates.LoadDefaultTemplate());
+            ShowTemplateNames();
         }
 
         private void ShowReminder(Reminders reminder)
