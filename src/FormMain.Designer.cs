@@ -37,13 +37,13 @@ namespace VelvaBex
             | System.Windows.Forms.AnchorStyles.Left)));
             this.propertyGridReminder.Location = new System.Drawing.Point(12, 12);
             this.propertyGridReminder.Name = "propertyGridReminder";
-            this.propertyGridReminder.Size = new System.Drawing.Size(300, 400);
+            this.propertyGridReminder.Size = new System.Drawing.Size(300, 520);
             this.propertyGridReminder.TabIndex = 0;
             // 
             // buttonAdd
             // 
             this.buttonAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.buttonAdd.Location = new System.Drawing.Point(12, 418);
+            this.buttonAdd.Location = new System.Drawing.Point(12, 538);
             this.buttonAdd.Name = "buttonAdd";
             this.buttonAdd.Size = new System.Drawing.Size(100, 30);
             this.buttonAdd.TabIndex = 1;
@@ -60,7 +60,7 @@ namespace VelvaBex
             this.listBoxReminders.HorizontalScrollbar = true;
             this.listBoxReminders.Location = new System.Drawing.Point(324, 12);
             this.listBoxReminders.Name = "listBoxReminders";
-            this.listBoxReminders.Size = new System.Drawing.Size(400, 225);
+            this.listBoxReminders.Size = new System.Drawing.Size(400, 345);
             this.listBoxReminders.TabIndex = 2;
             // 
             // groupBoxTemplates
@@ -75,7 +75,7 @@ namespace VelvaBex
             this.groupBoxTemplates.Controls.Add(this.textBoxTemplateName);
             this.groupBoxTemplates.Controls.Add(this.checkBoxStoreDateTime);
             this.groupBoxTemplates.Controls.Add(this.buttonSaveTemplate);
-            this.groupBoxTemplates.Location = new System.Drawing.Point(324, 248);
+            this.groupBoxTemplates.Location = new System.Drawing.Point(324, 368);
             this.groupBoxTemplates.Name = "groupBoxTemplates";
             this.groupBoxTemplates.Size = new System.Drawing.Size(400, 164);
             this.groupBoxTemplates.TabIndex = 3;
@@ -160,7 +160,7 @@ namespace VelvaBex
             // buttonPreferences
             // 
             this.buttonPreferences.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.buttonPreferences.Location = new System.Drawing.Point(624, 418);
+            this.buttonPreferences.Location = new System.Drawing.Point(624, 538);
             this.buttonPreferences.Name = "buttonPreferences";
             this.buttonPreferences.Size = new System.Drawing.Size(100, 30);
             this.buttonPreferences.TabIndex = 4;
@@ -172,7 +172,7 @@ namespace VelvaBex
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(736, 460);
+            this.ClientSize = new System.Drawing.Size(736, 580);
             this.Controls.Add(this.propertyGridReminder);
             this.Controls.Add(this.buttonAdd);
             this.Controls.Add(this.listBoxReminders);

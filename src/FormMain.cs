@@ -116,6 +116,8 @@ namespace VelvaBex
         {
             formPreferences.ShowPreferences(preferences);
             formPreferences.ShowDialog(this);
+            // Under Mono a modal dialog that hides instead of closing leaves its owner disabled.
+            Enabled = true;
         }
     }
 }

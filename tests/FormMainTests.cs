@@ -101,6 +101,7 @@ namespace VelvaBex.Tests
             });
 
             Assert.Equal(20, Ui.Find<ListBox>(form, "listBoxReminders").Font.Size);
+            Assert.True(form.Enabled);
         }
     }
 }
