@@ -82,7 +82,10 @@ namespace VelvaBex
                 return;
             }
 
-            templates.SaveTemplate(textBoxTemplateName.Text, currentReminder, checkBoxStoreDateTime.Checked);
+            if (!templates.SaveTemplate(textBoxTemplateName.Text, currentReminder, checkBoxStoreDateTime.Checked))
+            {
+                MessageBox.Show(this, "The template could not be saved.", Text);
+            }
             ShowTemplateNames();
         }
 

@@ -469,7 +469,10 @@ namespace VelvaBex
       return reminder;
     }
 
-    public void SaveTemplate(string templateName, Reminders currentReminder, bool storeDateTime)
+    /// <summary>
+    /// Returns false when the file could not be written, such as when the templates folder is missing.
+    /// </summary>
+    public bool SaveTemplate(string templateName, Reminders currentReminder, bool storeDateTime)
     {
       string fileName = null;
 
@@ -527,15 +530,15 @@ namespace VelvaBex
       // Save the document to a file and auto-indent the output.
       try
       {
-        // Any failure, such as a missing templates folder, is swallowed, so the caller cannot tell
-        // whether the save happened.
         xDoc.Save(fileName);
 
       }
       catch
       {
-        // ignore errors. Nothing can be done if a template file fails.
+        // Nothing more can be done here if a template file fails; the caller tells the user.
+        return false;
       }
+      return true;
     }
 
     /// <summary>

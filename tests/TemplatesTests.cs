@@ -25,11 +25,11 @@ namespace VelvaBex.Tests
         }
 
         [Fact]
-        public void SaveTemplateMakesNumberedFilesFromTheNamesLettersAndOverwritesAnExistingName()
+        public void SaveTemplateMakesNumberedFilesFromTheNamesLettersOverwritesAnExistingNameAndTellsWhenItCannotWrite()
         {
             Reminders reminder = new Reminders { Title = "first" };
             templates.GetNames();
-            templates.SaveTemplate("My Item #1", reminder, false);
+            Assert.True(templates.SaveTemplate("My Item #1", reminder, false));
             templates.GetNames();
             templates.SaveTemplate("My-Item 1", reminder, false);
             templates.GetNames();
@@ -40,6 +40,11 @@ namespace VelvaBex.Tests
             Assert.Equal("first", templates.LoadTemplate("MyItem12.template").Title);
             Assert.Equal("My-Item 1", Templates.GetTemplateNameFromFile("MyItem12.template"));
             Assert.False(File.Exists(TemplateFile("MyItem13.template")));
+
+            Directory.CreateDirectory(TemplateFile("Blocked.template"));
+            bool saved = templates.SaveTemplate("Blocked", reminder, false);
+            Directory.Delete(TemplateFile("Blocked.template"));
+            Assert.False(saved);
         }
 
         [Fact]
