@@ -138,17 +138,17 @@ namespace VelvaBex
     {
       get
       {
-        string templateName = currentTemplateFilename;
+        string templateFilename = currentTemplateFilename;
         // With no remembered file the lookup falls back to the blank template file in the same
         // folder.
-        if (templateName == null || templateName.Length == 0)
+        if (templateFilename == null || templateFilename.Length == 0)
         {
-          templateName = defaultTemplateFilename;
+          templateFilename = defaultTemplateFilename;
         }
 
         // This re-reads the file on every access, so it may return null if the file has since been
         // deleted or broken.
-        return Templates.GetTemplateNameFromFile(templateName);
+        return Templates.GetTemplateNameFromFile(templateFilename);
       }
     }
 
