@@ -35,7 +35,7 @@ namespace VelvaBex
         DirectoryInfo dirInfo = new DirectoryInfo(templateFolderName);
         fileInfos = dirInfo.GetFiles("*.template");
       }
-      catch (Exception ex)
+      catch (Exception)
       {
         // if there is some problem loading the template files, then ignore.
       }
@@ -214,7 +214,6 @@ namespace VelvaBex
         {
           xValue = xElem.InnerText;
           DateTime tempDateTime;
-          tempDateTime = new DateTime();
           // Parsing uses the current culture, matching the culture-dependent ToString used when
           // saving; the empty element written when the date is not stored fails to parse and
           // leaves the default.
@@ -496,10 +495,8 @@ namespace VelvaBex
       else
       {
         // it appears that we are saving a new file.
-        string tempFileName = null;
-
         // remove all punctuation using regular expression.
-        tempFileName = System.Text.RegularExpressions.Regex.Replace(templateName, @"[^a-zA-Z0-9]", string.Empty);
+        string tempFileName = System.Text.RegularExpressions.Regex.Replace(templateName, @"[^a-zA-Z0-9]", string.Empty);
 
         // a filename cannot be longer than 260 characters, so limit the name and extension to keep it under that limit
         if (tempFileName.Length > fileNameMaxLength)
