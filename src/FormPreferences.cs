@@ -245,9 +245,7 @@ namespace VelvaBex
             // unchanged.
             fontDialogReminderList.Font = currentPreferences.ReminderListFont;
 
-            DialogResult dr=fontDialogReminderList.ShowDialog();
-
-            if (dr == DialogResult.OK)
+            if (fontDialogReminderList.ShowDialog() == DialogResult.OK)
             {
                 currentPreferences.ReminderListFont = fontDialogReminderList.Font;
             }
